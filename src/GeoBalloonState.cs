@@ -1,0 +1,9 @@
+namespace MapPoint
+{
+    public enum GeoBalloonState
+    {
+        geoDisplayNone,
+        geoDisplayName,
+        geoDisplayBalloon
+    }
+}

@@ -1,0 +1,7 @@
+namespace MapPoint
+{
+    public abstract class GeoDataConstants
+    {
+        public const int geoColorSchemeDefault = -1;
+    }
+}

@@ -1,0 +1,12 @@
+namespace MapPoint
+{
+    public enum GeoDataMappingPage
+    {
+        geoMapTypePage,
+        geoDataSetPage,
+        geoDataFieldsPage,
+        geoLegendPage,
+        geoChartLegendPage,
+        geoPushpinSetPage
+    }
+}

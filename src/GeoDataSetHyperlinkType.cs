@@ -1,0 +1,10 @@
+namespace MapPoint
+{
+    public enum GeoDataSetHyperlinkType
+    {
+        geoHyperlinkNone,
+        geoHyperlinkNotes,
+        geoHyperlinkField,
+        geoHyperlinkCalculated
+    }
+}

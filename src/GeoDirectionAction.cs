@@ -1,0 +1,19 @@
+namespace MapPoint
+{
+    public enum GeoDirectionAction
+    {
+        geoActionOther,
+        geoActionDepart,
+        geoActionArrive,
+        geoActionTurnLeft,
+        geoActionTurnRight,
+        geoActionBearLeft,
+        geoActionBearRight,
+        geoActionMerge,
+        geoActionContinue,
+        geoActionCrossBorder,
+        geoActionTurnBack,
+        geoActionEnterRoundabout,
+        geoActionExitRoundabout
+    }
+}

@@ -1,0 +1,16 @@
+namespace MapPoint
+{
+    public enum GeoDirectionType
+    {
+        geoDirectionOther,
+        geoDirectionDriving,
+        geoDirectionBorder,
+        geoDirectionStartOfDay,
+        geoDirectionEndOfDay,
+        geoDirectionFuel,
+        geoDirectionConstruction,
+        geoDirectionRestBreak,
+        geoDirectionWarning,
+        geoDirectionWaypoint
+    }
+}

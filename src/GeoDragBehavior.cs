@@ -1,0 +1,10 @@
+namespace MapPoint
+{
+    public enum GeoDragBehavior
+    {
+        geoDragNone,
+        geoDragHand,
+        geoDragBox,
+        geoDragOther
+    }
+}

@@ -1,0 +1,10 @@
+namespace MapPoint
+{
+    public enum GeoDrivingCostUnits
+    {
+        geoCostBasedOnDistance,
+        geoCostBasedOnLiters,
+        geoCostBasedOnUSGallons,
+        geoCostBasedOnUKGallons
+    }
+}

@@ -1,0 +1,11 @@
+namespace MapPoint
+{
+    public enum GeoFindResultsQuality
+    {
+        geoAllResultsValid,
+        geoFirstResultGood,
+        geoAmbiguousResults,
+        geoNoGoodResult,
+        geoNoResults
+    }
+}

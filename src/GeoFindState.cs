@@ -1,0 +1,11 @@
+namespace MapPoint
+{
+    public enum GeoFindState
+    {
+        geoFindDefault,
+        geoFindAddress,
+        geoFindPlace,
+        geoFindLatLong,
+        geoFindOSGrid
+    }
+}

@@ -1,0 +1,11 @@
+namespace MapPoint
+{
+    public enum GeoMapFont
+    {
+        geoMapFontLargest,
+        geoMapFontLarger,
+        geoMapFontMedium,
+        geoMapFontSmaller,
+        geoMapFontSmallest
+    }
+}

@@ -1,0 +1,8 @@
+namespace MapPoint
+{
+    public enum GeoMapProjection
+    {
+        geoGlobeViewWhenZoomedOut,
+        geoFlatViewWhenZoomedOut
+    }
+}

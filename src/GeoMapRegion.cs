@@ -1,0 +1,8 @@
+namespace MapPoint
+{
+    public enum GeoMapRegion
+    {
+        geoMapNorthAmerica = 1,
+        geoMapEurope
+    }
+}

@@ -1,0 +1,11 @@
+namespace MapPoint
+{
+    public enum GeoMapStyle
+    {
+        geoMapStyleRoad,
+        geoMapStyleRoadData,
+        geoMapStyleData,
+        geoMapStyleTerrain,
+        geoMapStylePolitical
+    }
+}

@@ -1,0 +1,10 @@
+namespace MapPoint
+{
+    public enum GeoOrderCmd
+    {
+        geoMoveToTop,
+        geoMoveToBottom,
+        geoMoveUp,
+        geoMoveDown
+    }
+}

@@ -1,0 +1,11 @@
+namespace MapPoint
+{
+    public enum GeoPaneState
+    {
+        geoPaneLegend,
+        geoPaneRoutePlanner,
+        geoPaneNearbyPlaces,
+        geoPaneNone,
+        geoPaneTerritory
+    }
+}

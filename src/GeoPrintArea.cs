@@ -1,0 +1,13 @@
+namespace MapPoint
+{
+    public enum GeoPrintArea
+    {
+        geoPrintMap,
+        geoPrintDirections,
+        geoPrintTurnByTurn,
+        geoPrintStripMaps,
+        geoPrintSelectedArea,
+        geoPrintHighlightedPlaces,
+        geoPrintFullPage
+    }
+}

@@ -1,0 +1,9 @@
+namespace MapPoint
+{
+    public enum GeoPrintOrientation
+    {
+        geoPrintPortrait,
+        geoPrintLandscape,
+        geoPrintAuto
+    }
+}

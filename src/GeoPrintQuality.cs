@@ -1,0 +1,9 @@
+namespace MapPoint
+{
+    public enum GeoPrintQuality
+    {
+        geoPrintQualityNormal,
+        geoPrintQualityDraft,
+        geoPrintQualityPresentation
+    }
+}

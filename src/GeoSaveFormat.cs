@@ -1,0 +1,11 @@
+namespace MapPoint
+{
+    public enum GeoSaveFormat
+    {
+        geoFormatMap,
+        geoFormatTemplate,
+        geoFormatHTMLMap,
+        geoFormatHTMLDirections,
+        geoFormatHTMLMapAndDirections
+    }
+}

@@ -1,0 +1,9 @@
+namespace MapPoint
+{
+    public enum GeoSegmentPreferences
+    {
+        geoSegmentQuickest,
+        geoSegmentShortest,
+        geoSegmentPreferred
+    }
+}

@@ -1,0 +1,8 @@
+namespace MapPoint
+{
+    public enum GeoUnits
+    {
+        geoMiles,
+        geoKm
+    }
+}

@@ -1,0 +1,9 @@
+namespace MapPoint
+{
+    public enum GeoVolumeUnits
+    {
+        geoLiters = 1,
+        geoUSGallons,
+        geoUKGallons
+    }
+}

@@ -1,0 +1,9 @@
+namespace MapPoint
+{
+    public enum GeoWaypointType
+    {
+        geoWaypointStart = 1,
+        geoWaypointStop,
+        geoWaypointEnd
+    }
+}

@@ -1,0 +1,9 @@
+namespace MapPoint
+{
+    public enum GeoWindowState
+    {
+        geoWindowStateMaximize,
+        geoWindowStateMinimize,
+        geoWindowStateNormal
+    }
+}

@@ -1,0 +1,12 @@
+namespace MapPoint
+{
+    public enum GeoZOrderCmd
+    {
+        geoBringToFront,
+        geoSendToBack,
+        geoBringForward,
+        geoSendBackward,
+        geoBringInFrontOfRoads,
+        geoSendBehindRoads
+    }
+}
