@@ -45,8 +45,22 @@ namespace MapPoint {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void RemoveCommands([In()] [MarshalAs(UnmanagedType.IDispatch)] object Target);
 
+        /// <summary>
+        /// Implemented explicitly: the class also holds the Quit event, and C# cannot hold a method
+        /// and an event under one name in one class.
+        /// </summary>
         [DispIdAttribute(100794629)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
-        public virtual extern void Quit();
+        extern void _Application.Quit();
+
+        public virtual extern event _ApplicationEvents_NewEventHandler New;
+
+        public virtual extern event _ApplicationEvents_OpenEventHandler Open;
+
+        public virtual extern event _ApplicationEvents_QuitEventHandler Quit;
+
+        public virtual extern event _ApplicationEvents_BeforeSaveEventHandler BeforeSave;
+
+        public virtual extern event _ApplicationEvents_BeforeCloseEventHandler BeforeClose;
     }
 }

@@ -5,23 +5,18 @@ namespace MapPoint
     
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ApplicationEvents_BeforeCloseEventHandler(out bool Cancel);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ApplicationEvents_BeforeSaveEventHandler([System.Runtime.InteropServices.In()] bool SaveAsUI, out bool Cancel);
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ApplicationEvents_NewEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ApplicationEvents_OpenEventHandler();
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
     public delegate void _ApplicationEvents_QuitEventHandler();
 
     [System.Runtime.InteropServices.ComImport()]
@@ -285,12 +280,12 @@ namespace MapPoint
         [System.Runtime.InteropServices.DispId(100930820)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.PreserveSig()]
-        void BeforeSave([System.Runtime.InteropServices.In()] bool SaveAsUI, out bool Cancel);
+        void BeforeSave([System.Runtime.InteropServices.In()] bool SaveAsUI, ref bool Cancel);
         
         [System.Runtime.InteropServices.DispId(100930821)]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.PreserveSig()]
-        void BeforeClose(out bool Cancel);
+        void BeforeClose(ref bool Cancel);
     }
 }
 #pragma warning restore 1591

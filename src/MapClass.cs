@@ -150,5 +150,30 @@ namespace MapPoint
         [global::System.Runtime.InteropServices.DispId(100794931)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void ExportForPocketStreets([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string FileName);
+
+        // Events 
+        public virtual extern event MapPoint._MapEvents_AfterViewChangeEventHandler AfterViewChange;
+
+        public virtual extern event MapPoint._MapEvents_AfterRedrawEventHandler AfterRedraw;
+
+        public virtual extern event MapPoint._MapEvents_RouteAfterCalculateEventHandler RouteAfterCalculate;
+
+        public virtual extern event MapPoint._MapEvents_RouteAfterOptimizeEventHandler RouteAfterOptimize;
+
+        public virtual extern event MapPoint._MapEvents_NewDataSetEventHandler NewDataSet;
+
+        public virtual extern event MapPoint._MapEvents_DataMapChangeEventHandler DataMapChange;
+
+        public virtual extern event MapPoint._MapEvents_SelectionChangeEventHandler SelectionChange;
+
+        public virtual extern event MapPoint._MapEvents_BeforeDblClickEventHandler BeforeDblClick;
+
+        public virtual extern event MapPoint._MapEvents_BeforeClickEventHandler BeforeClick;
+
+        public virtual extern event MapPoint._MapEvents_MouseDownEventHandler MouseDown;
+
+        public virtual extern event MapPoint._MapEvents_MouseMoveEventHandler MouseMove;
+
+        public virtual extern event MapPoint._MapEvents_MouseUpEventHandler MouseUp;
     }
 }

@@ -4,51 +4,39 @@ namespace MapPoint {
     using System.Runtime.InteropServices;
     
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _MapEvents_AfterViewChangeEventHandler();
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _MapEvents_AfterRedrawEventHandler();
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _MapEvents_RouteAfterCalculateEventHandler([MarshalAs(UnmanagedType.Interface)] [In()] Route Rte);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _MapEvents_RouteAfterOptimizeEventHandler([MarshalAs(UnmanagedType.Interface)] [In()] Route Rte);
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _MapEvents_NewDataSetEventHandler([MarshalAs(UnmanagedType.Interface)] [In()] DataSet NewDataSet);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _MapEvents_DataMapChangeEventHandler([MarshalAs(UnmanagedType.Interface)] [In()] DataSet ChangedDataSet);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _MapEvents_SelectionChangeEventHandler([MarshalAs(UnmanagedType.IDispatch)] [In()] object NewSelection, [MarshalAs(UnmanagedType.IDispatch)] [In()] object OldSelection);
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _MapEvents_BeforeDblClickEventHandler([In()] int Button, [In()] int Shift, [In()] int X, [In()] int Y, out bool Cancel);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _MapEvents_BeforeClickEventHandler([In()] int Button, [In()] int Shift, [In()] int X, [In()] int Y, out bool Cancel);
     
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void _MapEvents_MouseDownEventHandler([In()] int Button, [In()] int Shift, [In()] int X, [In()] int Y);
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _MapEvents_MouseMoveEventHandler([In()] int Button, [In()] int Shift, [In()] int X, [In()] int Y);
     
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void _MapEvents_MouseUpEventHandler([In()] int Button, [In()] int Shift, [In()] int X, [In()] int Y);
     
@@ -88,11 +76,11 @@ namespace MapPoint {
         
         [DispId(100931080)]
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
-        void BeforeDblClick([In()] int Button, [In()] int Shift, [In()] int X, [In()] int Y, out bool Cancel);
+        void BeforeDblClick([In()] int Button, [In()] int Shift, [In()] int X, [In()] int Y, ref bool Cancel);
         
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(100931081)]
-        void BeforeClick([In()] int Button, [In()] int Shift, [In()] int X, [In()] int Y, out bool Cancel);
+        void BeforeClick([In()] int Button, [In()] int Shift, [In()] int X, [In()] int Y, ref bool Cancel);
         
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(100931082)]

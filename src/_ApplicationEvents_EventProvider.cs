@@ -350,8 +350,8 @@ namespace MapPoint {
         }
 
         /// <summary>
-        /// Runs the finalizer's cleanup now, then suppresses finalization so it does not run a
-        /// second time.
+        /// Runs the cleanup in Finalize now: every sink still connected is unadvised and the
+        /// connection point is released.
         /// </summary>
         public void Dispose() {
             Finalize();

@@ -36,7 +36,7 @@ namespace MapPoint {
         [TypeLibFunc(64)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.Interface)]
-        Location FindAddress([In, MarshalAs(UnmanagedType.BStr)] string Street, [In] ref object[] AddressStrings);
+        Location FindAddress([In, MarshalAs(UnmanagedType.BStr)] string Street, [In] params object[] AddressStrings);
         
         [DispId(100794886)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
