@@ -77,6 +77,11 @@ namespace MapPoint {
         public void remove_BeforeClose(_ApplicationEvents_BeforeCloseEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
+                // The list is null before the first add and after the last sink is removed, and
+                // removing then does nothing.
+                if ((m_aEventSinkHelpers == null)) {
+                    return;
+                }
                 // Count is read before removal. It is compared with 1 below to tell whether this
                 // sink was the last one.
                 int count = m_aEventSinkHelpers.Count;
@@ -144,6 +149,9 @@ namespace MapPoint {
         public void remove_BeforeSave(_ApplicationEvents_BeforeSaveEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
+                if ((m_aEventSinkHelpers == null)) {
+                    return;
+                }
                 int count = m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((index < count)) {
@@ -200,6 +208,9 @@ namespace MapPoint {
         public void remove_Quit(_ApplicationEvents_QuitEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
+                if ((m_aEventSinkHelpers == null)) {
+                    return;
+                }
                 int count = m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((index < count)) {
@@ -256,6 +267,9 @@ namespace MapPoint {
         public void remove_Open(_ApplicationEvents_OpenEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
+                if ((m_aEventSinkHelpers == null)) {
+                    return;
+                }
                 int count = m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((index < count)) {
@@ -312,6 +326,9 @@ namespace MapPoint {
         public void remove_New(_ApplicationEvents_NewEventHandler handler) {
             System.Threading.Monitor.Enter(this);
             try {
+                if ((m_aEventSinkHelpers == null)) {
+                    return;
+                }
                 int count = m_aEventSinkHelpers.Count;
                 int index = 0;
                 if ((index < count)) {

@@ -109,6 +109,20 @@ public class SubscriptionTests {
     [Theory]
     [InlineData("application")]
     [InlineData("map")]
+    public void RemovingAHandlerBeforeAnyAddOrAfterTheLastRemovalDoesNothing(string provider) {
+        Bridge bridge = Bridge.For(provider);
+        bridge.Remove(First);
+        bridge.Add(First);
+        bridge.Remove(First);
+        bridge.Remove(First);
+
+        Assert.Equal(0, bridge.Source.ConnectedSinks);
+        Assert.Equal(1, bridge.Source.Lookups);
+    }
+
+    [Theory]
+    [InlineData("application")]
+    [InlineData("map")]
     public void ASourceThatDoesNotServeTheEventInterfaceRefusesEachSubscription(string provider) {
         Bridge bridge = Bridge.For(provider, served: false);
 
