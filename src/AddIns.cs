@@ -8,7 +8,7 @@ namespace MapPoint {
     /// DispId.
     /// </summary>
     [ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [GuidAttribute("0A9247B4-02BD-4F12-B79E-681D6405A848")]
     public interface AddIns : System.Collections.IEnumerable {
 
@@ -37,9 +37,9 @@ namespace MapPoint {
         
         /// <summary>
         /// DispId -4 marks the standard enumerator member. The custom marshaler wraps the returned
-        /// IEnumVARIANT as an IEnumerator so foreach works. Flag 64 hides it in the type library.
+        /// IEnumVARIANT as an IEnumerator so foreach works. FHidden hides it in the type library.
         /// </summary>
-        [TypeLibFuncAttribute(((System.Int16)(64)))]
+        [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
         [DispIdAttribute(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

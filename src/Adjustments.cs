@@ -7,7 +7,7 @@ namespace MapPoint {
     /// non-extensible flags as AddIns.
     /// </summary>
     [ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [GuidAttribute("E23B1D46-B358-4F18-A396-153CE0E3F26E")]
     public interface Adjustments {
 

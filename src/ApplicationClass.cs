@@ -4,15 +4,15 @@ namespace MapPoint {
 
 
     /// <summary>
-    /// Creatable coclass (TypeLibType 2 is FCanCreate), so new ApplicationClass() activates the COM
-    /// server. ClassInterface 0 means no class interface is generated. The source-interface string
+    /// Creatable coclass (FCanCreate), so new ApplicationClass() activates the COM
+    /// server. ClassInterfaceType.None means no class interface is generated. The source-interface string
     /// is a double-null-terminated list naming the event interface.
     /// </summary>
     [ComImport()]
-    [ClassInterfaceAttribute(((System.Int16)(0)))]
+    [ClassInterfaceAttribute(ClassInterfaceType.None)]
     [ComSourceInterfacesAttribute("MapPoint._ApplicationEvents\0\0")]
     [GuidAttribute("31851F82-AFE6-11D2-A3C9-00C04F72F340")]
-    [TypeLibTypeAttribute(((System.Int16)(2)))]
+    [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     public class ApplicationClass : _Application, Application, _ApplicationEvents_Event {
 
         /// <summary>

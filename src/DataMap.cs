@@ -8,7 +8,7 @@ namespace MapPoint {
     /// on top.
     /// </summary>
     [ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     [GuidAttribute("3F469C6D-AC65-4864-9BDE-CB38CD44362C")]
     public interface DataMap {
 
@@ -52,13 +52,13 @@ namespace MapPoint {
         }
 
         /// <summary>
-        /// The getter carries flag 64 (FHidden) in the type library. Object browsers may not list
+        /// The getter carries FHidden in the type library. Object browsers may not list
         /// it, but it can still be called.
         /// </summary>
         [DispIdAttribute(100666626)]
         Field DataField {
             [return: MarshalAs(UnmanagedType.Interface)]
-            [TypeLibFuncAttribute(((System.Int16)(64)))]
+            [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
             [DispIdAttribute(100666626)]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;

@@ -8,7 +8,7 @@ namespace MapPoint {
     /// InvalidCastException if the object does not expose this GUID.
     /// </summary>
     [ComImport()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4304)]
     [GuidAttribute("31851F97-AFE6-11D2-A3C9-00C04F72F340")]
     public interface DataMap80 {
 
@@ -52,12 +52,12 @@ namespace MapPoint {
         }
 
         /// <summary>
-        /// Hidden in the type library (flag 64), like its DataMap counterpart.
+        /// Hidden in the type library (FHidden), like its DataMap counterpart.
         /// </summary>
         [DispIdAttribute(100666626)]
         Field DataField {
             [return: MarshalAs(UnmanagedType.Interface)]
-            [TypeLibFuncAttribute(((System.Int16)(64)))]
+            [TypeLibFuncAttribute(TypeLibFuncFlags.FHidden)]
             [DispIdAttribute(100666626)]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             get;

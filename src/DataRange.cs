@@ -4,7 +4,7 @@ namespace MapPoint
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x10c0), Guid("C383611E-1319-4019-895D-F0AE3FCA67FA")]
+    [ComImport, TypeLibType(0x10c0), Guid("C383611E-1319-4019-895D-F0AE3FCA67FA")]
     public interface DataRange
     {
         [DispId(0x6000011)]

@@ -4,7 +4,7 @@ namespace MapPoint
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, TypeLibType((short) 0x10d0), Guid("31851F98-AFE6-11D2-A3C9-00C04F72F340")]
+    [ComImport, TypeLibType(0x10d0), Guid("31851F98-AFE6-11D2-A3C9-00C04F72F340")]
     public interface DataRange80
     {
         [DispId(0x6000011)]

@@ -5,7 +5,7 @@ namespace MapPoint
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("31851F99-AFE6-11D2-A3C9-00C04F72F340"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("31851F99-AFE6-11D2-A3C9-00C04F72F340"), TypeLibType(0x10c0)]
     public interface DataRanges : IEnumerable
     {
         [DispId(0x6000011)]

@@ -4,7 +4,7 @@ namespace MapPoint
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [ComImport, Guid("9A3776C3-6F62-4DDA-81BB-4C92DA35A169"), TypeLibType((short) 0x10c0)]
+    [ComImport, Guid("9A3776C3-6F62-4DDA-81BB-4C92DA35A169"), TypeLibType(0x10c0)]
     public interface DataSet
     {
         [DispId(0x6000011)]

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace MapPoint
 {
-    [TypeLibType(((short)4304))]
+    [TypeLibType(4304)]
     [Guid("31851F95-AFE6-11D2-A3C9-00C04F72F340")]
     [DefaultMember("Value")]
     [ComImport]

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace MapPoint
 {
-    [TypeLibType(((short)4288))]
+    [TypeLibType(4288)]
     [Guid("85A310EA-F134-47D7-B186-4C10314A626F")]
     [ComImport]
     public interface FillFormat

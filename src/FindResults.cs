@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 namespace MapPoint
 {
-    [TypeLibType(((short)4288))]
+    [TypeLibType(4288)]
     [Guid("188084CF-DB96-482B-97A6-2571DF9BEF81")]
     [ComImport]
     public interface FindResults : IEnumerable
@@ -36,7 +36,7 @@ namespace MapPoint
             get;
         }
 
-        [TypeLibFunc(((short)0x40))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

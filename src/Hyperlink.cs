@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace MapPoint
 {
-    [TypeLibType(((short)4288))]
+    [TypeLibType(4288)]
     [Guid("2DB7D89E-D474-49C9-9D1D-3C18EDC05D3C")]
     [ComImport]
     public interface Hyperlink

@@ -5,127 +5,127 @@ namespace MapPoint
     [System.Runtime.InteropServices.GuidAttribute("0000051F-0000-0010-8000-00AA006D2EA4")]
     public enum DataTypeEnum
     {
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adEmpty = 0,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adTinyInt = 16,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adSmallInt = 2,
 
         adInteger = 3,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adBigInt = 20,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adUnsignedTinyInt = 17,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adUnsignedSmallInt = 18,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adUnsignedInt = 19,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adUnsignedBigInt = 21,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adSingle = 4,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adDouble = 5,
 
         adCurrency = 6,
 
         adDecimal = 14,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adNumeric = 131,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adBoolean = 11,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adError = 10,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adUserDefined = 132,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adVariant = 12,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adIDispatch = 9,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adIUnknown = 13,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adGUID = 72,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adDate = 7,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adDBDate = 133,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adDBTime = 134,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adDBTimeStamp = 135,
 
         adBSTR = 8,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adChar = 129,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adVarChar = 200,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adLongVarChar = 201,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adWChar = 130,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adVarWChar = 202,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adLongVarWChar = 203,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adBinary = 128,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adVarBinary = 204,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adLongVarBinary = 205,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adChapter = 136,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adFileTime = 64,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adDBFileTime = 137,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adPropVariant = 138,
 
-        [System.Runtime.InteropServices.TypeLibVarAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibVarAttribute(System.Runtime.InteropServices.TypeLibVarFlags.FHidden)]
         adVarNumeric = 139,
     }
 
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Reflection.DefaultMemberAttribute("Instruction")]
     [System.Runtime.InteropServices.GuidAttribute("C49898CB-A475-4E87-9822-57FC1729C6D8")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface Direction
     {
 
@@ -256,7 +256,7 @@ namespace MapPoint
 
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("9EE7CB66-2A15-4CFF-9DEC-A9D162DCD38D")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface Directions : System.Collections.IEnumerable
     {
 
@@ -287,7 +287,7 @@ namespace MapPoint
         }
 
         [System.Runtime.InteropServices.DispIdAttribute(-4)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((short)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarsha" +
             "lers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -335,7 +335,7 @@ namespace MapPoint
 
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("7049C92B-C653-46D0-AADA-6C4B0CEC96D7")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface DriverProfile
     {
 
@@ -598,7 +598,7 @@ namespace MapPoint
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Reflection.DefaultMemberAttribute("Value")]
     [System.Runtime.InteropServices.GuidAttribute("0B91C4E8-6541-4C6E-A69E-AD8B65F9CBF3")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4288)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4288)]
     public interface Field
     {
 

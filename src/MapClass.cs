@@ -3,7 +3,7 @@ namespace MapPoint
     [global::System.Runtime.InteropServices.TypeLibType(((global::System.Runtime.InteropServices.TypeLibTypeFlags)(2)))]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("MapPoint._MapEvents\0\0")]
     [global::System.Runtime.InteropServices.Guid("31851F84-AFE6-11D2-A3C9-00C04F72F340")]
-    [global::System.Runtime.InteropServices.ClassInterface(((short)(0)))]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComImport()]
     public class MapClass : _Map, MapPoint.Map, _MapEvents_Event
     {
@@ -20,19 +20,19 @@ namespace MapPoint
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void PrintOut([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string OutputFileName = "", [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Title = "", [global::System.Runtime.InteropServices.In()] int Copies = 1, [global::System.Runtime.InteropServices.In()] MapPoint.GeoPrintArea PrintArea = MapPoint.GeoPrintArea.geoPrintMap, [global::System.Runtime.InteropServices.In()] MapPoint.GeoPrintQuality PrintQuality = MapPoint.GeoPrintQuality.geoPrintQualityNormal, [global::System.Runtime.InteropServices.In()] MapPoint.GeoPrintOrientation PrintOrientation = MapPoint.GeoPrintOrientation.geoPrintPortrait, [global::System.Runtime.InteropServices.In()] bool Collate = false, [global::System.Runtime.InteropServices.In()] bool IncludeLegend = false, [global::System.Runtime.InteropServices.In()] bool IncludeOverview = false, [global::System.Runtime.InteropServices.In()] bool Faxable = false);
 
-        [global::System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.InteropServices.DispId(100794884)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object Find([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
 
-        [global::System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.InteropServices.DispId(100794905)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern object ShowFindDialog80([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string Name = "", [global::System.Runtime.InteropServices.In()] MapPoint.GeoFindState FindState = MapPoint.GeoFindState.geoFindDefault, [global::System.Runtime.InteropServices.In()] int HWndParent = 0);
 
-        [global::System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.InteropServices.DispId(100794885)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -60,7 +60,7 @@ namespace MapPoint
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern double Distance([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] MapPoint.Location StartLocation, [global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] MapPoint.Location EndLocation);
 
-        [global::System.Runtime.InteropServices.TypeLibFunc(((short)(64)))]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.InteropServices.DispId(100794887)]
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void GoToLatLong([global::System.Runtime.InteropServices.In()] double Latitude, [global::System.Runtime.InteropServices.In()] double Longitude, [global::System.Runtime.InteropServices.In()] double Altitude = 0d);

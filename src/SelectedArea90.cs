@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 [Guid("B87D4AE6-A827-488F-A40F-8A399F316D3A")]
 [ComImport]
-[TypeLibType((short)0x10D0)]
+[TypeLibType(0x10D0)]
 public interface SelectedArea90
 {
     [DispId(100663313)]

@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 
 [Guid("EF3817E9-A8F6-4EA6-8CFD-3F2D97A35644")]
 [ComImport]
-[TypeLibType((short)0x10C0)]
+[TypeLibType(0x10C0)]
 public interface Shape
 {
     [DispId(100663313)]

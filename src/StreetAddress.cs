@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 [Guid("0D2E1D77-574E-4723-9AB8-E00917168187")]
 [DefaultMember("Value")]
 [ComImport]
-[TypeLibType((short)0x10C0)]
+[TypeLibType(0x10C0)]
 public interface StreetAddress
 {
     [DispId(100663313)]

@@ -7,7 +7,7 @@ using System.Runtime.InteropServices;
 [Guid("28C5D50F-6A13-4931-B25B-C4A84AD59C70")]
 [DefaultMember("ID")]
 [ComImport]
-[TypeLibType((short)0x10C0)]
+[TypeLibType(0x10C0)]
 public interface Symbol
 {
     [DispId(100663313)]

@@ -6,7 +6,7 @@ using System.Runtime.InteropServices;
 
 [Guid("BA556839-86AF-4995-A52D-D1CCE8009E20")]
 [ComImport]
-[TypeLibType((short)0x10C0)]
+[TypeLibType(0x10C0)]
 public interface Symbols : IEnumerable
 {
     [DispId(100663313)]
@@ -35,7 +35,7 @@ public interface Symbols : IEnumerable
         get;
     }
 
-    [TypeLibFunc((short)0x40)]
+    [TypeLibFunc(TypeLibFuncFlags.FHidden)]
     [MethodImpl(MethodImplOptions.InternalCall)]
     [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=1.0.5000.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
     [DispId(-4)]

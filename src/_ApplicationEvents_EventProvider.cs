@@ -44,7 +44,7 @@ namespace MapPoint {
             // A failing HRESULT from FindConnectionPoint surfaces as an exception, and the fields
             // below are then left unset.
             m_ConnectionPointContainer.FindConnectionPoint(ref cookie, out pConnectionPoint);
-            m_ConnectionPoint = ((UCOMIConnectionPoint)(pConnectionPoint));
+            m_ConnectionPoint = pConnectionPoint;
             // Each Init starts a fresh list, since the previous one was nulled together with the
             // connection point.
             m_aEventSinkHelpers = new ArrayList();

@@ -6,7 +6,7 @@ namespace MapPoint {
     /// C# wrapper for interface _Map90
     /// </summary>
     [System.Runtime.InteropServices.GuidAttribute("52BEC548-B6B1-4434-9783-D44863E7AF3B")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((System.Int16)(4304)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4304)]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public interface _Map90 {
         
@@ -146,19 +146,19 @@ namespace MapPoint {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         [System.Runtime.InteropServices.DispIdAttribute(100794884)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         object Find([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.IDispatch)]
         [System.Runtime.InteropServices.DispIdAttribute(100794905)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         object ShowFindDialog80([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Name = "", [System.Runtime.InteropServices.InAttribute()] MapPoint.GeoFindState FindState = MapPoint.GeoFindState.geoFindDefault, [System.Runtime.InteropServices.InAttribute()] int HWndParent = 0);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         [System.Runtime.InteropServices.DispIdAttribute(100794885)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         MapPoint.Location FindAddress([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string Street, [System.Runtime.InteropServices.InAttribute()] params object[] AddressStrings);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -185,7 +185,7 @@ namespace MapPoint {
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(100794887)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void GoToLatLong([System.Runtime.InteropServices.InAttribute()] double Latitude, [System.Runtime.InteropServices.InAttribute()] double Longitude, [System.Runtime.InteropServices.InAttribute()] double Altitude = 0);
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
