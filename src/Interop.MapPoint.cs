@@ -86,9 +86,9 @@ namespace MapPoint {
         }
         
         /// <summary>Responds to MapPoint events.</summary>
-        public void SelectionChange(object OldSelection, object NewSelection) {
+        public void SelectionChange(object NewSelection, object OldSelection) {
             if ((this.m_SelectionChangeDelegate != null)) {
-                this.m_SelectionChangeDelegate(OldSelection, NewSelection);
+                this.m_SelectionChangeDelegate(NewSelection, OldSelection);
             }
         }
         
@@ -968,11 +968,11 @@ namespace MapPoint {
         }
         
         /// <summary>Responds to MapPoint events.</summary>
-        public void BeforeSave(bool SuggestedSave, ref bool Cancel) {
+        public void BeforeSave(bool SaveAsUI, ref bool Cancel) {
             if ((this.m_BeforeSaveDelegate != null)) {
-                // SuggestedSave is passed through as is. Cancel follows the same out rule as
+                // SaveAsUI is passed through as is. Cancel follows the same out rule as
                 // BeforeClose.
-                this.m_BeforeSaveDelegate(SuggestedSave, out Cancel);
+                this.m_BeforeSaveDelegate(SaveAsUI, out Cancel);
             }
         }
         

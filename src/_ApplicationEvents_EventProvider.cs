@@ -1,7 +1,6 @@
 namespace MapPoint {
     using System;
     using System.Collections;
-    using System.Runtime;
     using System.Runtime.InteropServices;
 
     internal sealed partial class _ApplicationEvents_EventProvider : _ApplicationEvents_Event, IDisposable {
@@ -24,7 +23,7 @@ namespace MapPoint {
         /// </summary>
         void Init() {
             UCOMIConnectionPoint pConnectionPoint = null;
-            Guid cookie = new Guid(new byte[] {
+            Guid sourceInterfaceId = new Guid(new byte[] {
                         89,
                         135,
                         132,
@@ -43,7 +42,7 @@ namespace MapPoint {
                         69});
             // A failing HRESULT from FindConnectionPoint surfaces as an exception, and the fields
             // below are then left unset.
-            m_ConnectionPointContainer.FindConnectionPoint(ref cookie, out pConnectionPoint);
+            m_ConnectionPointContainer.FindConnectionPoint(ref sourceInterfaceId, out pConnectionPoint);
             m_ConnectionPoint = pConnectionPoint;
             // Each Init starts a fresh list, since the previous one was nulled together with the
             // connection point.
