@@ -1,6 +1,6 @@
 namespace MapPoint
 {
-    [global::System.Runtime.InteropServices.TypeLibType(((global::System.Runtime.InteropServices.TypeLibTypeFlags)(4288)))]
+    [global::System.Runtime.InteropServices.TypeLibType(4288)]
     [global::System.Runtime.InteropServices.Guid("3A43DDF9-4E58-49E5-9779-8C97052DEA73")]
     [global::System.Runtime.InteropServices.ComImport()]
     public interface LineFormat

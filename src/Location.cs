@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace MapPoint
 {
-    [global::System.Runtime.InteropServices.TypeLibType(((global::System.Runtime.InteropServices.TypeLibTypeFlags)(4288)))]
+    [global::System.Runtime.InteropServices.TypeLibType(4288)]
     [global::System.Runtime.InteropServices.Guid("C23AFD16-D9AF-447E-B5F4-358D19036393")]
     [global::System.Runtime.InteropServices.ComImport()]
     public interface Location

@@ -1,6 +1,6 @@
 namespace MapPoint
 {
-    [global::System.Runtime.InteropServices.TypeLibType(((global::System.Runtime.InteropServices.TypeLibTypeFlags)(4304)))]
+    [global::System.Runtime.InteropServices.TypeLibType(4304)]
     [global::System.Runtime.InteropServices.Guid("31851F85-AFE6-11D2-A3C9-00C04F72F340")]
     [global::System.Runtime.InteropServices.ComImport()]
     public interface Location80

@@ -1,6 +1,6 @@
 namespace MapPoint
 {
-    [global::System.Runtime.InteropServices.TypeLibType(((global::System.Runtime.InteropServices.TypeLibTypeFlags)(2)))]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("MapPoint._MapEvents\0\0")]
     [global::System.Runtime.InteropServices.Guid("31851F84-AFE6-11D2-A3C9-00C04F72F340")]
     [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
